@@ -19,7 +19,6 @@ namespace epicFlash
 
         protected override void OnControlResize()
         {
-            epicFlashGallery epicflashgallery = (epicFlashGallery)this.Component;
             base.OnControlResize();
         }//OnControlResize
 
@@ -50,16 +49,15 @@ namespace epicFlash
             int imageWidth = control.Width;
             int imageHeight = control.Height;
 
-            int inHoleWidth = (int)imageWidth;
-            int inHoleHeight = (int)imageHeight;
+            int inHoleWidth = imageWidth;
+            int inHoleHeight = imageHeight;
 
             // The logo is capped at 196 by 83 pixels; a smaller control shrinks it to the
             // control's own size, so a 150 by 300 control shows a 150 by 83 logo.
             if (imageWidth > 196) { inHoleWidth = 196; }
             if (imageHeight > 83) { inHoleHeight = 83; }
 
-            string html = "";
-            html = "<table border='1' width='" + (imageWidth).ToString() + "' height='" + (imageHeight).ToString() + "'><tr><td bgcolor='FFFFFF' align='center' valign='center'><img src='http://www.gallery-vendor.example/images/flashnet/epicFlashLogo.jpg' width='" + (inHoleWidth).ToString() + "' height='" + (inHoleHeight).ToString() + "'>";
+            string html = "<table border='1' width='" + (imageWidth).ToString() + "' height='" + (imageHeight).ToString() + "'><tr><td bgcolor='FFFFFF' align='center' valign='center'><img src='http://www.gallery-vendor.example/images/flashnet/epicFlashLogo.jpg' width='" + (inHoleWidth).ToString() + "' height='" + (inHoleHeight).ToString() + "'>";
             // The setup reminder appears only when the control is taller than 130 pixels, and the
             // forum line only above 160, so short previews show just the logo.
             if (imageHeight > 130)
