@@ -46,27 +46,27 @@ namespace epicFlash
         {
             epicFlashGallery control = (epicFlashGallery)this.Component;
 
-            int imageWidth = control.Width;
-            int imageHeight = control.Height;
+            int width = control.Width;
+            int height = control.Height;
 
-            int inHoleWidth = imageWidth;
-            int inHoleHeight = imageHeight;
+            int logoWidth = width;
+            int logoHeight = height;
 
             // The logo is capped at 196 by 83 pixels; a smaller control shrinks it to the
             // control's own size, so a 150 by 300 control shows a 150 by 83 logo.
-            if (imageWidth > 196) { inHoleWidth = 196; }
-            if (imageHeight > 83) { inHoleHeight = 83; }
+            if (width > 196) { logoWidth = 196; }
+            if (height > 83) { logoHeight = 83; }
 
-            string html = "<table border='1' width='" + (imageWidth).ToString() + "' height='" + (imageHeight).ToString() + "'><tr><td bgcolor='FFFFFF' align='center' valign='center'><img src='http://www.gallery-vendor.example/images/flashnet/epicFlashLogo.jpg' width='" + (inHoleWidth).ToString() + "' height='" + (inHoleHeight).ToString() + "'>";
+            string html = "<table border='1' width='" + width.ToString() + "' height='" + height.ToString() + "'><tr><td bgcolor='FFFFFF' align='center' valign='center'><img src='http://www.gallery-vendor.example/images/flashnet/epicFlashLogo.jpg' width='" + logoWidth.ToString() + "' height='" + logoHeight.ToString() + "'>";
             // The setup reminder appears only when the control is taller than 130 pixels, and the
             // forum line only above 160, so short previews show just the logo.
-            if (imageHeight > 130)
+            if (height > 130)
             {
                 html = html + "<br><font size='2'><i>Remember to copy the 'epicFlashGallery.swf'";
                 html = html + "<br>file to your epicsupport directory, and ";
                 html = html + "<br>give the epicsupport directory write access.</i></font><br>";
             }
-            if (imageHeight > 160)
+            if (height > 160)
             {
                 html = html + "<br><br><font size='2'><i>Please visit <b>http://www.gallery-vendor.example/forum/</b> for technical support.</i></font>";
             }
